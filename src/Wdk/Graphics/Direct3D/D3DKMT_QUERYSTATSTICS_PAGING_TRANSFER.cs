@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.321+b0f1e799e6.RR")]
+internal struct D3DKMT_QUERYSTATSTICS_PAGING_TRANSFER
+{
+    internal ulong BytesFilled;
+
+    internal ulong BytesDiscarded;
+
+    internal ulong BytesMappedIntoAperture;
+
+    internal ulong BytesUnmappedFromAperture;
+
+    internal ulong BytesTransferredFromMdlToMemory;
+
+    internal ulong BytesTransferredFromMemoryToMdl;
+
+    internal ulong BytesTransferredFromApertureToMemory;
+
+    internal ulong BytesTransferredFromMemoryToAperture;
+}
