@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
+using Windows.Win32;
 
 namespace Windows.Wdk.Graphics.Direct3D;
 

@@ -1,0 +1,9 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.321+b0f1e799e6.RR")]
+internal struct DXGK_NODEMETADATA_FLAGS
+{
+    internal uint Value;
+}
